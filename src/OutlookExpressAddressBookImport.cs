@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.IO;
+
+namespace SydeTia
+{
+    class OutlookExpressAddressBookImport
+    {
+        /// <summary>
+        /// Counts .eml messages per sender and writes "address;count" lines to resultat.csv in
+        /// targetDirectory. Every folder visited gets its own file, and subfolder counts are not
+        /// added here.
+        /// </summary>
+        public static void ProcessDirectory(string targetDirectory)
+        {
+            // Process the list of files found in the directory.
+            string self = "";
+            string selfAddress="";
+            string str;
+
+            FileStream log;
+            StreamWriter logW;
+            System.Collections.SortedList dictionnaire = new System.Collections.SortedList();
+            int debut = 0;
+            int fin = 0;
+            int finME = 0;
+            int temp = 0;
+            bool found;
+            bool premierEnteter;
+
+            // Only subfolders whose own names match *.eml are searched.
+            foreach (string subDir in Directory.GetDirectories(targetDirectory, "*.eml"))
+            {
+                ProcessDirectory(subDir);
+            }
+
+            string[] fileEntries = Directory.GetFiles(targetDirectory);
+            foreach (string fileName in fileEntries)
+            {
+                // This check is case-sensitive, so ".EML" files are skipped.
+                if (fileName.EndsWith(".eml"))
+                {
+                    fin = debut = finME = 0;
+
+                    selfAddress = "";
+                    FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+                    StreamReader streamReader = new StreamReader(fs);
+
+                    found = false;
+
+                    while (!found)
+                    {
+                        self = streamReader.ReadLine();
+                        if (self == null)
+                        {
+                            self = "";
+                            break;
+                        }
+                        // Lowercased, so senders differing only in case share one count.
+                        self = self.ToLower();
+
+                        premierEnteter = false;
+                        str = "";
+                        // Tokens end at a space, so "from:" must be followed by one. The first
+                        // "from:" after "received:" on the same line is skipped. self keeps the
+                        // rest of the line.
+                        for (int pass = 0; pass != self.Length; pass++)
+                        {
+
+                            if (self[pass] == ' ')
+                            {
+                                str = self.Substring(0, pass);
+                                self = self.Remove(0, pass);
+
+                                if (str.Equals("from:"))
+                                {
+                                    if (premierEnteter == false)
+                                    {
+                                        found = true;
+                                        break;
+                                    }
+                                    else
+                                        premierEnteter = false;
+                                }
+                                else if (str.Equals("received:"))
+                                {
+                                    premierEnteter = true;
+                                }
+                                pass = 0;
+                            }
+                        }
+                    }
+
+                    streamReader.Close();
+                    fs.Close();
+                    for (int pass = 0; pass != self.Length; pass++)
+                    {
+                        if (self[pass] == '@')
+                            break;
+                        fin = pass;
+                    }
+                    fin++;
+                    if (fin < self.Length)
+                    {
+
+                        for (int pass = fin; pass >= 0; pass--)
+                        {
+                            if (self[pass] == '<' || self[pass] == ' ')
+                                break;
+                            debut = pass;
+                        }
+                        for (int pass = fin + 1; pass != self.Length; pass++)
+                        {
+                            if (self[pass] == '>' || self[pass] == ' ')
+                                break;
+                            finME = pass;
+                        }
+                        finME++;
+
+                        selfAddress = self.Substring(debut, finME - debut);
+                    }
+
+                    else
+                    {
+                        selfAddress = "inconnu";
+                    }
+
+
+                    // Files without a From: line or an '@' all count under "inconnu".
+                    if (dictionnaire.Contains(selfAddress))
+                    {
+                        temp = (int)dictionnaire[selfAddress];
+                        dictionnaire[selfAddress] = temp + 1;
+                    }
+                    else
+                    {
+                        dictionnaire[selfAddress] = 1;
+                    }
+                }
+            }
+            log = new FileStream(targetDirectory + "//resultat.csv", FileMode.Create, FileAccess.Write);
+            // Output is ASCII, so non-ASCII characters are written as '?'.
+            logW = new StreamWriter(log, UTF8Encoding.ASCII);
+            foreach (System.Collections.DictionaryEntry item in dictionnaire)
+            {
+                logW.Write("{0};{1}", item.Key, item.Value);
+                logW.Write("\r\n");
+            }
+            logW.Close();
+            log.Close();
+        }
+    }
+}
