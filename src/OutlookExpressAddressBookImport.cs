@@ -30,8 +30,7 @@ namespace SydeTia
             bool found;
             bool premierEnteter;
 
-            // Only subfolders whose own names match *.eml are searched.
-            foreach (string subDir in Directory.GetDirectories(targetDirectory, "*.eml"))
+            foreach (string subDir in Directory.GetDirectories(targetDirectory))
             {
                 ProcessDirectory(subDir);
             }
@@ -39,8 +38,7 @@ namespace SydeTia
             string[] fileEntries = Directory.GetFiles(targetDirectory);
             foreach (string fileName in fileEntries)
             {
-                // This check is case-sensitive, so ".EML" files are skipped.
-                if (fileName.EndsWith(".eml"))
+                if (fileName.EndsWith(".eml", StringComparison.OrdinalIgnoreCase))
                 {
                     fin = debut = finME = 0;
 
@@ -141,8 +139,7 @@ namespace SydeTia
                 }
             }
             log = new FileStream(targetDirectory + "//resultat.csv", FileMode.Create, FileAccess.Write);
-            // Output is ASCII, so non-ASCII characters are written as '?'.
-            logW = new StreamWriter(log, UTF8Encoding.ASCII);
+            logW = new StreamWriter(log, new UTF8Encoding(false));
             foreach (System.Collections.DictionaryEntry item in dictionnaire)
             {
                 logW.Write("{0};{1}", item.Key, item.Value);
