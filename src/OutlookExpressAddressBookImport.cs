@@ -109,6 +109,7 @@ namespace SydeTia
                                 break;
                             debut = pass;
                         }
+                        finME = fin;
                         for (int pass = fin + 1; pass != self.Length; pass++)
                         {
                             if (self[pass] == '>' || self[pass] == ' ')

@@ -43,17 +43,18 @@ namespace SydeTia.Tests
         }
 
         [Fact]
-        public void SubfoldersUpperCaseExtensionAndNonAsciiAddresses()
+        public void SubfoldersUpperCaseExtensionNonAsciiAndDomainlessAddresses()
         {
             string sousDossier = Path.Combine(dossier, "Archives");
             Directory.CreateDirectory(sousDossier);
             Message(dossier, "1.EML", "From: Zoé <zoé@exemple.fr>\r\n");
             Message(sousDossier, "2.eml", "From: paul@exemple.fr\r\n");
+            Message(sousDossier, "3.eml", "From: Postmaster <postmaster@>\r\n");
 
             OutlookExpressAddressBookImport.ProcessDirectory(dossier);
 
             Assert.Equal("zoé@exemple.fr;1\r\n", Resultat(dossier));
-            Assert.Equal("paul@exemple.fr;1\r\n", Resultat(sousDossier));
+            Assert.Equal("paul@exemple.fr;1\r\npostmaster@;1\r\n", Resultat(sousDossier));
         }
 
         [Fact]
