@@ -16,8 +16,8 @@ namespace SydeTia
         public static void ProcessDirectory(string targetDirectory)
         {
             // Process the list of files found in the directory.
-            string self = "";
-            string selfAddress="";
+            string line = "";
+            string senderAddress="";
             string str;
 
             FileStream log;
@@ -42,7 +42,7 @@ namespace SydeTia
                 {
                     fin = debut = finME = 0;
 
-                    selfAddress = "";
+                    senderAddress = "";
                     FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                     StreamReader streamReader = new StreamReader(fs);
 
@@ -50,27 +50,27 @@ namespace SydeTia
 
                     while (!found)
                     {
-                        self = streamReader.ReadLine();
-                        if (self == null)
+                        line = streamReader.ReadLine();
+                        if (line == null)
                         {
-                            self = "";
+                            line = "";
                             break;
                         }
                         // Lowercased, so senders differing only in case share one count.
-                        self = self.ToLower();
+                        line = line.ToLower();
 
                         premierEnteter = false;
                         str = "";
                         // Tokens end at a space, so "from:" must be followed by one. The first
-                        // "from:" after "received:" on the same line is skipped. self keeps the
-                        // rest of the line.
-                        for (int pass = 0; pass != self.Length; pass++)
+                        // "from:" after "received:" on the same line is skipped. line keeps what
+                        // follows the token.
+                        for (int pass = 0; pass != line.Length; pass++)
                         {
 
-                            if (self[pass] == ' ')
+                            if (line[pass] == ' ')
                             {
-                                str = self.Substring(0, pass);
-                                self = self.Remove(0, pass);
+                                str = line.Substring(0, pass);
+                                line = line.Remove(0, pass);
 
                                 if (str.Equals("from:"))
                                 {
@@ -93,49 +93,49 @@ namespace SydeTia
 
                     streamReader.Close();
                     fs.Close();
-                    for (int pass = 0; pass != self.Length; pass++)
+                    for (int pass = 0; pass != line.Length; pass++)
                     {
-                        if (self[pass] == '@')
+                        if (line[pass] == '@')
                             break;
                         fin = pass;
                     }
                     fin++;
-                    if (fin < self.Length)
+                    if (fin < line.Length)
                     {
 
                         for (int pass = fin; pass >= 0; pass--)
                         {
-                            if (self[pass] == '<' || self[pass] == ' ')
+                            if (line[pass] == '<' || line[pass] == ' ')
                                 break;
                             debut = pass;
                         }
                         finME = fin;
-                        for (int pass = fin + 1; pass != self.Length; pass++)
+                        for (int pass = fin + 1; pass != line.Length; pass++)
                         {
-                            if (self[pass] == '>' || self[pass] == ' ')
+                            if (line[pass] == '>' || line[pass] == ' ')
                                 break;
                             finME = pass;
                         }
                         finME++;
 
-                        selfAddress = self.Substring(debut, finME - debut);
+                        senderAddress = line.Substring(debut, finME - debut);
                     }
 
                     else
                     {
-                        selfAddress = "inconnu";
+                        senderAddress = "inconnu";
                     }
 
 
                     // Files without a From: line or an '@' all count under "inconnu".
-                    if (dictionnaire.Contains(selfAddress))
+                    if (dictionnaire.Contains(senderAddress))
                     {
-                        temp = (int)dictionnaire[selfAddress];
-                        dictionnaire[selfAddress] = temp + 1;
+                        temp = (int)dictionnaire[senderAddress];
+                        dictionnaire[senderAddress] = temp + 1;
                     }
                     else
                     {
-                        dictionnaire[selfAddress] = 1;
+                        dictionnaire[senderAddress] = 1;
                     }
                 }
             }
