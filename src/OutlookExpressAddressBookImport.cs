@@ -64,13 +64,13 @@ namespace SydeTia
                         // Tokens end at a space, so "from:" must be followed by one. The first
                         // "from:" after "received:" on the same line is skipped. line keeps what
                         // follows the token.
-                        for (int pass = 0; pass != line.Length; pass++)
+                        for (int index = 0; index != line.Length; index++)
                         {
 
-                            if (line[pass] == ' ')
+                            if (line[index] == ' ')
                             {
-                                str = line.Substring(0, pass);
-                                line = line.Remove(0, pass);
+                                str = line.Substring(0, index);
+                                line = line.Remove(0, index);
 
                                 if (str.Equals("from:"))
                                 {
@@ -86,35 +86,35 @@ namespace SydeTia
                                 {
                                     premierEnteter = true;
                                 }
-                                pass = 0;
+                                index = 0;
                             }
                         }
                     }
 
                     streamReader.Close();
                     fs.Close();
-                    for (int pass = 0; pass != line.Length; pass++)
+                    for (int index = 0; index != line.Length; index++)
                     {
-                        if (line[pass] == '@')
+                        if (line[index] == '@')
                             break;
-                        fin = pass;
+                        fin = index;
                     }
                     fin++;
                     if (fin < line.Length)
                     {
 
-                        for (int pass = fin; pass >= 0; pass--)
+                        for (int index = fin; index >= 0; index--)
                         {
-                            if (line[pass] == '<' || line[pass] == ' ')
+                            if (line[index] == '<' || line[index] == ' ')
                                 break;
-                            debut = pass;
+                            debut = index;
                         }
                         finME = fin;
-                        for (int pass = fin + 1; pass != line.Length; pass++)
+                        for (int index = fin + 1; index != line.Length; index++)
                         {
-                            if (line[pass] == '>' || line[pass] == ' ')
+                            if (line[index] == '>' || line[index] == ' ')
                                 break;
-                            finME = pass;
+                            finME = index;
                         }
                         finME++;
 
