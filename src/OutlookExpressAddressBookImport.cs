@@ -26,7 +26,6 @@ namespace SydeTia
             int debut = 0;
             int fin = 0;
             int finME = 0;
-            int temp = 0;
             bool found;
             bool premierEnteter;
 
@@ -130,8 +129,7 @@ namespace SydeTia
                     // Files without a From: line or an '@' all count under "inconnu".
                     if (dictionnaire.Contains(senderAddress))
                     {
-                        temp = (int)dictionnaire[senderAddress];
-                        dictionnaire[senderAddress] = temp + 1;
+                        dictionnaire[senderAddress] = (int)dictionnaire[senderAddress] + 1;
                     }
                     else
                     {
